@@ -384,7 +384,7 @@ namespace ProtoModels
     public bool isPromotedUser { get; set; }
 
     [ProtoMember(89)]
-    public ExperimentsData experiments { get; set; }
+    public ABTestData experiments { get; set; }
 
     [ProtoMember(90)]
     public bool isFreeEnergyGiven { get; set; }
