@@ -57,6 +57,106 @@ namespace ProtoModels.Tests
         }
 
         [Fact]
+        public void CareerAndTournaments_LoadBack()
+        {
+            var score = RoundTrip(new CareerScoreDAO
+            {
+                maxStageReached = 2,
+                stageScores = new List<CareerScoreDAO.StageScore>
+                {
+                    new CareerScoreDAO.StageScore
+                    {
+                        name = "st1",
+                        score = 88.5f,
+                        stars = 3,
+                        challenges = new List<CareerScoreDAO.StageChallenge>
+                        {
+                            new CareerScoreDAO.StageChallenge { id = "ch1", isCompleted = true },
+                            new CareerScoreDAO.StageChallenge { id = "ch2", progressInt = 4 },
+                        },
+                        stats = new CareerScoreDAO.StageStats { timesPlayed = 5, totalCashSpent = 100 },
+                    },
+                },
+                sections = new List<CareerScoreDAO.SectionData>
+                {
+                    new CareerScoreDAO.SectionData
+                    {
+                        idString = "s1",
+                        idInt = 1,
+                        sectionRooms = new List<CareerScoreDAO.SectionRoomData>
+                        {
+                            new CareerScoreDAO.SectionRoomData
+                            {
+                                idString = "r1",
+                                stageData = new List<CareerScoreDAO.StageData>
+                                {
+                                    new CareerScoreDAO.StageData { idString = "st1", idInt = 1, isPassed = true },
+                                    new CareerScoreDAO.StageData { idString = "st2", idInt = 2 },
+                                },
+                            },
+                        },
+                    },
+                },
+            });
+            Assert.Equal(2, score.maxStageReached);
+            var stageScore = score.stageScores.Single();
+            Assert.Equal(("st1", 88.5f, 3), (stageScore.name, stageScore.score, stageScore.stars));
+            Assert.Equal(new[] { ("ch1", true, 0), ("ch2", false, 4) }, stageScore.challenges.Select(c => (c.id, c.isCompleted, c.progressInt)));
+            Assert.Equal((5, 100), (stageScore.stats.timesPlayed, stageScore.stats.totalCashSpent));
+            var room = score.sections.Single().sectionRooms.Single();
+            Assert.Equal(("s1", 1, "r1"), (score.sections[0].idString, score.sections[0].idInt, room.idString));
+            Assert.Equal(new[] { ("st1", 1, true), ("st2", 2, false) }, room.stageData.Select(s => (s.idString, s.idInt, s.isPassed)));
+
+            var progress = RoundTrip(new CareerProgressDAO
+            {
+                stageProgress = new List<CareerProgressDAO.Stage>
+                {
+                    new CareerProgressDAO.Stage
+                    {
+                        name = "amateur",
+                        playedGames = 3,
+                        wonGames = 2,
+                        subStages = new List<CareerProgressDAO.SubStage>
+                        {
+                            new CareerProgressDAO.SubStage { playerScore = 4, opponentScore = 1, p1Score = new PlayerProgressScoreDAO { playedGames = 1, wonGames = 1, maxBreak = 147 } },
+                        },
+                    },
+                },
+            });
+            var stage = progress.stageProgress.Single();
+            Assert.Equal(("amateur", 3, 2), (stage.name, stage.playedGames, stage.wonGames));
+            var subStage = stage.subStages.Single();
+            Assert.Equal((4, 1, 1, 147), (subStage.playerScore, subStage.opponentScore, subStage.p1Score.wonGames, subStage.p1Score.maxBreak));
+
+            var tournaments = RoundTrip(new TournamentCareerDAO
+            {
+                genericTournamentStats = new List<TournamentCareerDAO.GenericEventStats>
+                {
+                    new TournamentCareerDAO.GenericEventStats { eventId = 1, timesPlayed = 3, numberOfWins = 2 },
+                    new TournamentCareerDAO.GenericEventStats { eventId = 2, timesPlayed = 1, numberOfLosses = 1 },
+                },
+                activeSeasonInterval = new TournamentCareerDAO.ActiveSeasonInterval
+                {
+                    seasonId = 5,
+                    currentEvents = new List<TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent>
+                    {
+                        new TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent
+                        {
+                            eventInfo = new TournamentCareerDAO.NamedEventPerformance { namedEventId = 7, score = 300 },
+                            isStarted = true,
+                            stageIndex = 2,
+                        },
+                    },
+                },
+            });
+            Assert.Equal(new[] { (1, 3, 2, 0), (2, 1, 0, 1) },
+                tournaments.genericTournamentStats.Select(e => (e.eventId, e.timesPlayed, e.numberOfWins, e.numberOfLosses)));
+            var activeEvent = tournaments.activeSeasonInterval.currentEvents.Single();
+            Assert.Equal(5, tournaments.activeSeasonInterval.seasonId);
+            Assert.Equal((7, 300, true, false, 2), (activeEvent.eventInfo.namedEventId, activeEvent.eventInfo.score, activeEvent.isStarted, activeEvent.isFinished, activeEvent.stageIndex));
+        }
+
+        [Fact]
         public void OnlineChallenges_KeepTheServerChallengeAndEventsLoadBack()
         {
             // Stage 1: challengeId "c1", stars 3, serverChallenge {1: "hi", 2: 7}; stage 2: challengeId "c2".
@@ -89,6 +189,131 @@ namespace ProtoModels.Tests
             Assert.Equal("spring", loadedEvent.id);
             Assert.Equal((120.5, 2), (loadedEvent.highestScore.score, loadedEvent.highestScore.stars));
             Assert.Equal(new[] { ("p1", "r1"), ("p2", "r2") }, loadedEvent.likes.Select(l => (l.playerId, l.replayId)));
+        }
+
+        [Fact]
+        public void ServerMessages_LoadBack()
+        {
+            var messages = RoundTrip(new ServerMessages
+            {
+                messages =
+                {
+                    new ServerMessages.GGServerMessage { title = "Hi", message = "Welcome", type = "info", sender = new ServerMessages.GGServerMessage.Sender { name = "Club" }, requestId = "q1" },
+                    new ServerMessages.GGServerMessage
+                    {
+                        title = "Gift",
+                        message = "Coins for you",
+                        type = "gift",
+                        sender = new ServerMessages.GGServerMessage.Sender { name = "Bob", FBId = "fb2" },
+                        imageUrl = "img",
+                        attachments =
+                        {
+                            new ServerMessages.GGServerMessage.Attachment
+                            {
+                                functionKey = "addCoins",
+                                args =
+                                {
+                                    new ServerMessages.GGServerMessage.Attachment.Params { stringArg = "coins" },
+                                    new ServerMessages.GGServerMessage.Attachment.Params { intArg = 500 },
+                                },
+                            },
+                        },
+                        requestId = "q2",
+                    },
+                },
+            });
+            Assert.Equal(new[] { ("Hi", "Welcome", "info", "Club", "", "q1"), ("Gift", "Coins for you", "gift", "Bob", "fb2", "q2") },
+                messages.messages.Select(m => (m.title, m.message, m.type, m.sender.name, m.sender.FBId, m.requestId)));
+            Assert.Equal(("", "img"), (messages.messages[0].imageUrl, messages.messages[1].imageUrl));
+            Assert.Empty(messages.messages[0].attachments);
+            var attachment = messages.messages[1].attachments.Single();
+            Assert.Equal("addCoins", attachment.functionKey);
+            Assert.Equal(new[] { ("coins", 0), ("", 500) }, attachment.args.Select(a => (a.stringArg, a.intArg)));
+
+            var friends = RoundTrip(new InvitableFriends
+            {
+                data =
+                {
+                    new InvitableFriends.InvitableFriend
+                    {
+                        id = "f1",
+                        name = "Cy",
+                        picture = new InvitableFriends.InvitableFriend.Picture { data = new InvitableFriends.InvitableFriend.Picture.Data { is_silhouette = true, url = "pic" } },
+                    },
+                },
+            });
+            var friend = friends.data.Single();
+            Assert.Equal(("f1", "Cy", true, "pic"), (friend.id, friend.name, friend.picture.data.is_silhouette, friend.picture.data.url));
+
+            var login = RoundTrip(new FBLogin { fbId = "fb1", pid = "p1" });
+            Assert.Equal(("fb1", "p1"), (login.fbId, login.pid));
+
+            var response = RoundTrip(new FBModels.Response { callbackHandle = "cb", status = "ok", data = "{}" });
+            Assert.Equal(("cb", "ok", "{}", ""), (response.callbackHandle, response.status, response.data, response.error));
+        }
+
+        [Fact]
+        public void InAppAds_LoadBack()
+        {
+            var ads = RoundTrip(new InAppAdsModel
+            {
+                adConfig = new List<AdConfigModel>
+                {
+                    new AdConfigModel { actionLink = "app://a", linkType = ActionLinkType.AppLink, weight = 1f, groupIndex = 1 },
+                    new AdConfigModel { actionLink = "pub://b", linkType = ActionLinkType.PublisherLink, weight = 0.5f, clicksToMinWeight = 3 },
+                },
+                secondsTillPoll = 3600,
+                campaignName = "winter",
+                adMessageConfig = new List<MessageAdConfigModel>
+                {
+                    new MessageAdConfigModel { adUID = "m1", title = "New table", linkType = ActionLinkType.PublisherLink, maxNumShows = 3 },
+                },
+            });
+            Assert.Equal(new[] { ("app://a", ActionLinkType.AppLink, 1f, 1, 0), ("pub://b", ActionLinkType.PublisherLink, 0.5f, 0, 3) },
+                ads.adConfig.Select(a => (a.actionLink, a.linkType, a.weight, a.groupIndex, a.clicksToMinWeight)));
+            Assert.Equal((3600L, "winter"), (ads.secondsTillPoll, ads.campaignName));
+            var messageAd = ads.adMessageConfig.Single();
+            Assert.Equal(("m1", "New table", ActionLinkType.PublisherLink, 3), (messageAd.adUID, messageAd.title, messageAd.linkType, messageAd.maxNumShows));
+
+            var log = RoundTrip(new InAppAdsLogModel
+            {
+                adLog = new List<AdLogModel>
+                {
+                    new AdLogModel { adLink = "app://a", timesShown = 4, timesClicked = 1 },
+                    new AdLogModel { adLink = "pub://b", timesShown = 2 },
+                },
+                lastInterstitialClick = 3,
+            });
+            Assert.Equal(new[] { ("app://a", 4, 1), ("pub://b", 2, 0) }, log.adLog.Select(l => (l.adLink, l.timesShown, l.timesClicked)));
+            Assert.Equal(3, log.lastInterstitialClick);
+        }
+
+        [Fact]
+        public void SnookerStageAndPhysicsState_LoadBack()
+        {
+            var stage = RoundTrip(new Snooker.StageDefinition
+            {
+                name = "break-off",
+                creationVersion = 3,
+                gameParameters = new Snooker.StageDefinition.GameParameters
+                {
+                    stageType = 1,
+                    energyRequired = 5,
+                    arenaIndex = 2,
+                    aiPlayer = new Snooker.StageDefinition.AIPlayerRef { name = "bot" },
+                },
+            });
+            var parameters = stage.gameParameters;
+            Assert.Equal(("break-off", 3), (stage.name, stage.creationVersion));
+            Assert.Equal((1, 5, 0, 2, "bot"), (parameters.stageType, parameters.energyRequired, parameters.rewindCost, parameters.arenaIndex, parameters.aiPlayer.name));
+
+            var transform = RoundTrip(new Snooker.GGPhyTransform
+            {
+                position = new Snooker.InternalVector3 { x = 1f, y = 2f, z = -3f },
+                rotation = new Snooker.InternalVector4 { y = 0.5f, w = 1f },
+            });
+            Assert.Equal((1f, 2f, -3f), (transform.position.x, transform.position.y, transform.position.z));
+            Assert.Equal((0f, 0.5f, 0f, 1f), (transform.rotation.x, transform.rotation.y, transform.rotation.z, transform.rotation.w));
         }
 
         [Fact]
