@@ -432,17 +432,16 @@ namespace ProtoModels
 
   }
 
-  /// <summary>
-  /// None of these properties carries ProtoMember and the contract declares no implicit fields, so
-  /// protobuf-net writes none of them. An instance round-trips with every value reset to zero.
-  /// </summary>
   [ProtoContract]
   public class AnalyticsDAO
   {
+    [ProtoMember(1)]
     public int version { get; set; }
 
+    [ProtoMember(2)]
     public int sessionNum { get; set; }
 
+    [ProtoMember(3)]
     public long lastTimeWhenExited { get; set; }
   }
 
