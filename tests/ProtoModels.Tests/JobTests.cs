@@ -392,9 +392,9 @@ namespace ProtoModels.Tests
             });
             Assert.Equal(new[] { ("shop", 1), ("tutorial", 2) }, abTests.tests.Select(t => (t.id, t.variantIndex)));
 
-            var analytics = new AnalyticsDAO { version = 4, sessionNum = 12, lastTimeWhenExited = 99 };
-            Assert.Equal(Hex("08 04 10 0C 18 63"), Save(analytics));
-            var loaded = RoundTrip(analytics);
+            var analyticsWritten = Hex("08 04 10 0C 18 63");
+            Assert.Equal(analyticsWritten, Save(new AnalyticsDAO { version = 4, sessionNum = 12, lastTimeWhenExited = 99 }));
+            var loaded = Load<AnalyticsDAO>(analyticsWritten);
             Assert.Equal((4, 12, 99L), (loaded.version, loaded.sessionNum, loaded.lastTimeWhenExited));
         }
     }
