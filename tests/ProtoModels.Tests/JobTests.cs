@@ -6,8 +6,8 @@ using static ProtoModels.Tests.Wire;
 namespace ProtoModels.Tests
 {
     /// <summary>
-    /// One test for each job in shared/JOBS.md. Bytes written by hand follow the tag numbers in
-    /// src/, so a renumbered tag fails here.
+    /// One test for each group of records and messages in src/. Bytes written by hand follow the
+    /// tag numbers in src/, so a renumbered tag fails here.
     /// </summary>
     public class JobTests
     {

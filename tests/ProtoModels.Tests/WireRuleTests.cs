@@ -6,7 +6,7 @@ using Params = ProtoModels.ServerMessages.GGServerMessage.Attachment.Params;
 namespace ProtoModels.Tests
 {
     /// <summary>
-    /// The wire rules in shared/JOBS.md, each stated by an attribute or comment in src/.
+    /// The wire rules the contracts rest on, each stated by an attribute or comment in src/.
     /// </summary>
     public class WireRuleTests
     {
