@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Xunit;
@@ -337,11 +338,11 @@ namespace ProtoModels.Tests
             {
                 requests = new List<RequestCache.Request>
                 {
-                    new RequestCache.Request { key = "a", bytesString = "body-a", ticksToExpire = 36000000000 },
+                    new RequestCache.Request { key = "a", bytesString = "body-a", ticksToExpire = TimeSpan.TicksPerHour },
                     new RequestCache.Request { key = "b", bytesString = "body-b", ticksToExpire = 1 },
                 },
             });
-            Assert.Equal(new[] { ("a", "body-a", 36000000000L), ("b", "body-b", 1L) }, cache.requests.Select(r => (r.key, r.bytesString, r.ticksToExpire)));
+            Assert.Equal(new[] { ("a", "body-a", TimeSpan.TicksPerHour), ("b", "body-b", 1L) }, cache.requests.Select(r => (r.key, r.bytesString, r.ticksToExpire)));
 
             Assert.Equal("pid-1", RoundTrip(new RequestsBackendStorage { lastKnownPid = "pid-1" }).lastKnownPid);
         }
